@@ -1,0 +1,111 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using IdealBlogCreator;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BlogCreator.Tests
+{
+    /// <summary>
+    /// Runs the program as it starts from its output folder: a copy of data.db and the templates
+    /// in a temporary working folder, the main form shown, and every message box answered with
+    /// its first button and its caption kept in Captions.
+    /// </summary>
+    class TestApp : IDisposable
+    {
+        public readonly string Dir;
+        public readonly List<string> Captions = new List<string>();
+        public uxMainForm Form;
+        private readonly string oldDir = Environment.CurrentDirectory;
+        private readonly Timer answerer = new Timer();
+
+        public TestApp()
+        {
+            Dir = Path.Combine(Path.GetTempPath(), "blogtest-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Dir);
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            foreach (string name in new[] { "data.db", "defaultHeader.txt", "defaultFooter.txt" })
+                File.Copy(Path.Combine(bin, name), Path.Combine(Dir, name));
+            Environment.CurrentDirectory = Dir;
+
+            answerer.Interval = 50;
+            answerer.Tick += delegate
+            {
+                foreach (Form open in new ArrayList(Application.OpenForms))
+                    if (open.GetType().Name == "MessageBoxForm")
+                    {
+                        Captions.Add(open.Text);
+                        open.DialogResult = DialogResult.OK;
+                    }
+            };
+            answerer.Start();
+        }
+
+        /// <summary>Runs SQL of the test's own on data.db before the form opens it.</summary>
+        public void Seed(string sql, params object[] values)
+        {
+            using (SQLiteConnection cnn = new SQLiteConnection("Data Source=data.db"))
+            {
+                cnn.Open();
+                Exec(cnn, sql, values);
+            }
+        }
+
+        public uxMainForm Start()
+        {
+            Form = new uxMainForm();
+            Form.Show();
+            Application.DoEvents();
+            return Form;
+        }
+
+        public T Get<T>(string field)
+        {
+            return (T)typeof(uxMainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        public void Click(string handler)
+        {
+            typeof(uxMainForm).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { Form, EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        public object Call(string method, params object[] args)
+        {
+            return typeof(uxMainForm).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, args);
+        }
+
+        /// <summary>The first column of the first row, read on the form's own connection.</summary>
+        public string Scalar(string sql, params object[] values)
+        {
+            object result = Exec(uxMainForm.cnn, sql, values);
+            return result == null ? null : result.ToString();
+        }
+
+        private static object Exec(SQLiteConnection cnn, string sql, object[] values)
+        {
+            SQLiteCommand cmd = new SQLiteCommand(sql, cnn);
+            for (int i = 0; i < values.Length; i++)
+                cmd.Parameters.Add(new SQLiteParameter("@p" + i, values[i]));
+            return cmd.ExecuteScalar();
+        }
+
+        public void Dispose()
+        {
+            answerer.Dispose();
+            if (Form != null)
+            {
+                Form.Dispose();
+                uxMainForm.cnn.Close();
+            }
+            Environment.CurrentDirectory = oldDir;
+            Directory.Delete(Dir, true);
+        }
+    }
+}
