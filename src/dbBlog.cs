@@ -121,7 +121,7 @@ namespace IdealBlogCreator
             dbCmd.Parameters.Add(new SQLiteParameter("@FTPPassword", blogFTPPassword));
             dbCmd.Parameters.Add(new SQLiteParameter("@FTPUser", blogFTPUser));
             dbCmd.Parameters.Add(new SQLiteParameter("@FTPHost", blogFTPHost));
-            dbCmd.Parameters.Add(new SQLiteParameter("@localPath", blogLocalPath));
+            dbCmd.Parameters.Add(new SQLiteParameter("@localpath", blogLocalPath));
             dbCmd.Parameters.Add(new SQLiteParameter("@footer", blogFooter));
             dbCmd.Parameters.Add(new SQLiteParameter("@header", blogHeader));
             dbCmd.Parameters.Add(new SQLiteParameter("@title", blogTitle));

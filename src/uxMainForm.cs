@@ -779,17 +779,7 @@ namespace IdealBlogCreator
 
             SQLiteCommand cmd = new SQLiteCommand(cnn);
             cmd.CommandType = CommandType.Text;
-            cmd.CommandText = "VACUUM blogs";
-            cmd.ExecuteNonQuery();
-
-            cmd = new SQLiteCommand(cnn);
-            cmd.CommandType = CommandType.Text;
-            cmd.CommandText = "VACUUM categories";
-            cmd.ExecuteNonQuery();
-
-            cmd = new SQLiteCommand(cnn);
-            cmd.CommandType = CommandType.Text;
-            cmd.CommandText = "VACUUM posts";
+            cmd.CommandText = "VACUUM";
             cmd.ExecuteNonQuery();
 
             MessageBox.Show("Free space in database deleted.", "Completed", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1056,9 +1046,9 @@ namespace IdealBlogCreator
 
                         pageLinkBottom = linkFormat;
                         Regex regex = new Regex("%P", RegexOptions.IgnoreCase);
-                        pageLinkBottom = regex.Replace(pageLinkBottom, Convert.ToString((total / itemsPerPage) - 1), 1);
+                        pageLinkBottom = regex.Replace(pageLinkBottom, Convert.ToString((total - 1) / itemsPerPage), 1);
                         regex = new Regex("%P", RegexOptions.IgnoreCase);
-                        pageLinkBottom = regex.Replace(pageLinkBottom, Convert.ToString((total / itemsPerPage)), 1);
+                        pageLinkBottom = regex.Replace(pageLinkBottom, Convert.ToString((total - 1) / itemsPerPage + 1), 1);
 
                         html += pageLinkBottom;
                     }
