@@ -65,6 +65,31 @@ namespace BlogCreator.Tests
             return Form;
         }
 
+        /// <summary>Types a title on the Blogs tab and saves it, as a new blog or the selected one.</summary>
+        public void SaveBlog(string title)
+        {
+            Get<TextBox>("uxBlogTitleText").Text = title;
+            Click("uxBlogSaveButton_Click");
+        }
+
+        public void SaveCategory(string title)
+        {
+            Get<TextBox>("uxCategoryTitleText").Text = title;
+            Click("uxCategorySaveButton_Click");
+        }
+
+        /// <summary>Writes a post through the editor in the category with the given title.</summary>
+        public void SavePost(string title, string category, string body)
+        {
+            Get<TextBox>("uxPostTitleText").Text = title;
+            ComboBox combo = Get<ComboBox>("uxPostCategoryCombo");
+            foreach (object item in combo.Items)
+                if (combo.GetItemText(item) == category)
+                    combo.SelectedItem = item;
+            Get<HTMLEditorToolbar.uxHTMLEditorToolbar>("uxPostBodyEditor").BodyHtml = body;
+            Click("uxPostSaveButton_Click");
+        }
+
         public T Get<T>(string field)
         {
             return (T)typeof(uxMainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
