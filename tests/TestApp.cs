@@ -72,15 +72,25 @@ namespace BlogCreator.Tests
             Click("uxBlogSaveButton_Click");
         }
 
+        /// <summary>Brings a tab to the front, as a click on it does, so its controls are created.</summary>
+        public void Tab(int index)
+        {
+            Get<TabControl>("uxMainTabControl").SelectedIndex = index;
+            Application.DoEvents();
+        }
+
         public void SaveCategory(string title)
         {
+            Tab(1);
             Get<TextBox>("uxCategoryTitleText").Text = title;
             Click("uxCategorySaveButton_Click");
         }
 
-        /// <summary>Writes a post through the editor in the category with the given title.</summary>
+        /// <summary>Writes a new post through the editor in the category with the given title.</summary>
         public void SavePost(string title, string category, string body)
         {
+            Tab(2);
+            Click("uxPostNewButton_Click");
             Get<TextBox>("uxPostTitleText").Text = title;
             ComboBox combo = Get<ComboBox>("uxPostCategoryCombo");
             foreach (object item in combo.Items)
