@@ -773,8 +773,7 @@ namespace IdealBlogCreator
             this.uxPublishFTPSettingsGroup.Size = new System.Drawing.Size(643, 157);
             this.uxPublishFTPSettingsGroup.TabIndex = 0;
             this.uxPublishFTPSettingsGroup.TabStop = false;
-            this.uxPublishFTPSettingsGroup.Text = "FTP Upload (NOT IMPLEMENTED YET)";
-            this.uxPublishFTPSettingsGroup.Visible = false;
+            this.uxPublishFTPSettingsGroup.Text = "FTP Upload";
             // 
             // uxPublishFTPButton
             // 

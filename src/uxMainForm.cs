@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.Xml;
 using System.Data.SQLite;
+using System.Net;
 
 namespace IdealBlogCreator
 {
@@ -261,7 +262,73 @@ namespace IdealBlogCreator
 
         private void uxPublishFTPButton_Click(object sender, EventArgs e)
         {
+            dbBlog objBlog = (dbBlog)uxBlogsListBox.SelectedItem;
 
+            // The pages uploaded are the ones that local publishing wrote.
+            if (objBlog.BlogLocalPath == "")
+            {
+                MessageBox.Show("Please publish your blog locally first.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            Cursor = Cursors.WaitCursor;
+
+            objBlog.BlogFTPHost = uxPublishFTPHostText.Text;
+            objBlog.BlogFTPUser = uxPublishFTPUserText.Text;
+            objBlog.BlogFTPPassword = uxPublishFTPPasswordText.Text;
+            objBlog.BlogFTPPath = uxPublishFTPPathText.Text;
+            objBlog.dbUpdate();
+
+            Stack fileNames = new Stack();
+            getDirContents(objBlog.BlogLocalPath, ref fileNames);
+
+            string ftpRoot = "ftp://" + objBlog.BlogFTPHost + "/" + (objBlog.BlogFTPPath.Trim('/') + "/").TrimStart('/');
+            NetworkCredential credentials = new NetworkCredential(objBlog.BlogFTPUser, objBlog.BlogFTPPassword);
+            ArrayList madeDirs = new ArrayList();
+
+            try
+            {
+                while (fileNames.Count > 0)
+                {
+                    string fileName = (string)fileNames.Pop();
+                    string remoteName = fileName.Substring(objBlog.BlogLocalPath.Length).Replace("\\", "/");
+
+                    // A subfolder such as misc/ is made once before its first file; an error from
+                    // one that is already on the server is ignored.
+                    string remoteDir = Path.GetDirectoryName(remoteName).Replace("\\", "/");
+                    if (remoteDir != "" && !madeDirs.Contains(remoteDir))
+                    {
+                        FtpWebRequest dirRequest = (FtpWebRequest)WebRequest.Create(ftpRoot + remoteDir);
+                        dirRequest.Method = WebRequestMethods.Ftp.MakeDirectory;
+                        dirRequest.Credentials = credentials;
+                        try
+                        {
+                            dirRequest.GetResponse().Close();
+                        }
+                        catch (WebException)
+                        {
+
+                        }
+                        madeDirs.Add(remoteDir);
+                    }
+
+                    FtpWebRequest request = (FtpWebRequest)WebRequest.Create(ftpRoot + remoteName);
+                    request.Method = WebRequestMethods.Ftp.UploadFile;
+                    request.Credentials = credentials;
+                    byte[] contents = File.ReadAllBytes(fileName);
+                    Stream requestStream = request.GetRequestStream();
+                    requestStream.Write(contents, 0, contents.Length);
+                    requestStream.Close();
+                    request.GetResponse().Close();
+                }
+
+                uxToolStripStatus.Text = "Blog uploaded by FTP: " + DateTime.Now;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+
+            Cursor = Cursors.Arrow;
         }
 
         private void uxPublishLocalSaveButton_Click(object sender, EventArgs e)
@@ -1078,6 +1145,11 @@ namespace IdealBlogCreator
 
         private void getDirContents(string path, ref Stack fileNames)
         {
+            foreach (string fileName in Directory.GetFiles(path))
+                fileNames.Push(fileName);
+
+            foreach (string dirName in Directory.GetDirectories(path))
+                getDirContents(dirName, ref fileNames);
         }
 
         /// <summary>

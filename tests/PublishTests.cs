@@ -12,7 +12,7 @@ namespace BlogCreator.Tests
         /// published locally to out/ in the working folder. Mono maps no drive letters, so the
         /// image reference is rewritten but its file is not found to copy.
         /// </summary>
-        static string PublishSample(TestApp app, string url)
+        internal static string PublishSample(TestApp app, string url)
         {
             app.Start();
             app.Get<TextBox>("uxBlogTitleText").Text = "Sample";
