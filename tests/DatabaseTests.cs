@@ -1,4 +1,3 @@
-using System.Collections;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -38,13 +37,13 @@ namespace BlogCreator.Tests
                 chooser.Interval = 50;
                 chooser.Tick += delegate
                 {
-                    foreach (Form open in new ArrayList(Application.OpenForms))
-                        if (open != app.Form && open.GetType().Name != "MessageBoxForm")
-                        {
-                            chooser.Stop();
-                            dialog.SelectedPath = chosen;
-                            open.DialogResult = DialogResult.OK;
-                        }
+                    Form open = TestApp.OpenForm(form => form != app.Form && form.GetType().Name != "MessageBoxForm");
+                    if (open != null)
+                    {
+                        chooser.Stop();
+                        dialog.SelectedPath = chosen;
+                        open.DialogResult = DialogResult.OK;
+                    }
                 };
                 chooser.Start();
                 app.Click("createBackupToolStripMenuItem_Click");

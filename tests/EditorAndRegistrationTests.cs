@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Windows.Forms;
 using HTMLEditorToolbar;
 using Xunit;
@@ -27,10 +26,7 @@ namespace BlogCreator.Tests
             {
                 app.Start();
                 app.Click("enterRegistrationCodeToolStripMenuItem1_Click");
-                Form regForm = null;
-                foreach (Form open in new ArrayList(Application.OpenForms))
-                    if (open.Name == "uxEnterRegCodeForm")
-                        regForm = open;
+                Form regForm = TestApp.OpenForm(open => open.Name == "uxEnterRegCodeForm");
                 regForm.Controls["uxRegCodeText"].Text = "MADE-UP-1234";
                 ((Button)regForm.Controls["uxRegCodeOKButton"]).PerformClick();
                 Application.DoEvents();

@@ -22,7 +22,6 @@ namespace BlogCreator.Tests
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(root, "stubs")))
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
-            Directory.CreateDirectory(folder);
             Process server = Process.Start(new ProcessStartInfo("/usr/bin/python3",
                 "\"" + Path.Combine(root, "stubs", "ftpserver.py") + "\" \"" + folder + "\" " + port + " blogger secret") { UseShellExecute = false });
 

@@ -37,14 +37,23 @@ namespace BlogCreator.Tests
             answerer.Interval = 50;
             answerer.Tick += delegate
             {
-                foreach (Form open in new ArrayList(Application.OpenForms))
-                    if (open.GetType().Name == "MessageBoxForm")
-                    {
-                        Captions.Add(open.Text);
-                        open.DialogResult = DialogResult.OK;
-                    }
+                Form box = OpenForm(open => open.GetType().Name == "MessageBoxForm");
+                if (box != null)
+                {
+                    Captions.Add(box.Text);
+                    box.DialogResult = DialogResult.OK;
+                }
             };
             answerer.Start();
+        }
+
+        /// <summary>The first open form that matches, or null.</summary>
+        public static Form OpenForm(Predicate<Form> match)
+        {
+            foreach (Form open in new ArrayList(Application.OpenForms))
+                if (match(open))
+                    return open;
+            return null;
         }
 
         /// <summary>Runs SQL of the test's own on data.db before the form opens it.</summary>
