@@ -784,12 +784,21 @@ namespace IdealBlogCreator
 
         private void onlineDocumentationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.software-vendor.example/desktop-software-blogcreator-documentation.html");
+            openUrl("http://www.software-vendor.example/desktop-software-blogcreator-documentation.html");
         }
 
         private void purchaseFullVersionToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.software-vendor.example/desktop-software-blogcreator.html");
+            openUrl("http://www.software-vendor.example/desktop-software-blogcreator.html");
+        }
+
+        // Mono does not hand a URL to the desktop's opener, so on Unix xdg-open is asked directly
+        private void openUrl(string url)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", url);
+            else
+                System.Diagnostics.Process.Start(url);
         }
 
         private void createBackupToolStripMenuItem_Click(object sender, EventArgs e)

@@ -19,11 +19,8 @@ namespace BlogCreator.Tests
             port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
 
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(root, "stubs")))
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
             Process server = Process.Start(new ProcessStartInfo("/usr/bin/python3",
-                "\"" + Path.Combine(root, "stubs", "ftpserver.py") + "\" \"" + folder + "\" " + port + " blogger secret") { UseShellExecute = false });
+                "\"" + TestApp.Stub("ftpserver.py") + "\" \"" + folder + "\" " + port + " blogger secret") { UseShellExecute = false });
 
             for (int i = 0; i < 100; i++)
             {

@@ -56,6 +56,15 @@ namespace BlogCreator.Tests
             return null;
         }
 
+        /// <summary>The full path of a file in the repository's stubs/ folder.</summary>
+        public static string Stub(string name)
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "stubs")))
+                root = Path.GetDirectoryName(root.TrimEnd('/'));
+            return Path.Combine(root, "stubs", name);
+        }
+
         /// <summary>Runs SQL of the test's own on data.db before the form opens it.</summary>
         public void Seed(string sql, params object[] values)
         {
