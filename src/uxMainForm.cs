@@ -187,9 +187,12 @@ namespace IdealBlogCreator
             else
                 uxPostBodyEditor.BodyHtml = objPost.PostBody;
 
-            // The post's category is not restored here, so Save asks for a category again after a
-            // post is picked.
             uxPostCategoryCombo.SelectedItem = null;
+            foreach (dbCategory objCategory in uxPostCategoryCombo.Items)
+            {
+                if (objCategory.CategoryID == objPost.CategoryID)
+                    uxPostCategoryCombo.SelectedItem = objCategory;
+            }
 
             uxPostDateTimePicker.Text = objPost.PostDate;
 

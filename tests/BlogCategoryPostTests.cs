@@ -75,25 +75,43 @@ namespace BlogCreator.Tests
                 app.Start();
                 app.SaveBlog("Blog");
                 app.SaveCategory("News");
-                app.SavePost("Hello", "News", "<b>bold</b>");
+                app.Click("uxCategoryNewButton_Click");
+                app.SaveCategory("Views");
+                app.SavePost("Hello", "Views", "<b>bold</b>");
                 Assert.Equal("<b>bold</b>", app.Scalar("SELECT post_body FROM posts WHERE post_title = @p0", "Hello"));
 
-                // Save without a category is refused, as the loaded post keeps none.
+                // The post just saved shows its category, so a second Save updates it in place.
+                ComboBox combo = app.Get<ComboBox>("uxPostCategoryCombo");
+                Assert.Equal("Views", combo.GetItemText(combo.SelectedItem));
+                app.Click("uxPostSaveButton_Click");
+                string postCategories = "SELECT group_concat(category_title) FROM posts JOIN categories USING (category_id)";
+                Assert.Equal("Views", app.Scalar(postCategories));
+                Assert.Empty(app.Captions);
+
+                // A blog just selected has no category chosen, and Save is refused.
+                ListBox blogs = app.Get<ListBox>("uxBlogsListBox");
+                blogs.ClearSelected();
+                blogs.SelectedIndex = 0;
+                app.Get<TextBox>("uxPostTitleText").Text = "Hello";
                 app.Click("uxPostSaveButton_Click");
                 Assert.Equal(new[] { "Error" }, app.Captions);
 
+                // A picked post shows its category too and is edited in it.
+                ListBox posts = app.Get<ListBox>("uxPostsListBox");
+                posts.SelectedIndex = 0;
+                Assert.Equal("Views", combo.GetItemText(combo.SelectedItem));
                 CheckBox showHtml = app.Get<CheckBox>("uxShowHTMLCheckBox");
                 showHtml.Checked = true;
                 TextBox raw = app.Get<TextBox>("uxPostBodyText");
                 Assert.Equal("<b>bold</b>", raw.Text);
                 raw.Text = "<i>edited</i>";
-                app.Get<ComboBox>("uxPostCategoryCombo").SelectedIndex = 0;
                 app.Click("uxPostSaveButton_Click");
                 Assert.Equal("<i>edited</i>", app.Scalar("SELECT post_body FROM posts"));
+                Assert.Equal("Views", app.Scalar(postCategories));
+                Assert.Single(app.Captions);
                 showHtml.Checked = false;
                 Assert.Equal("<i>edited</i>", app.Get<uxHTMLEditorToolbar>("uxPostBodyEditor").BodyHtml);
 
-                ListBox posts = app.Get<ListBox>("uxPostsListBox");
                 Assert.Equal("Hello", posts.GetItemText(posts.SelectedItem));
                 app.Click("uxPostDeleteButton_Click");
                 Assert.Empty(posts.Items);
