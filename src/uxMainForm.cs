@@ -357,6 +357,9 @@ namespace IdealBlogCreator
             // The publish fields are saved to the blog before generating, so they come back the
             // next time the blog is selected.
             objBlog.BlogLocalPath = uxPublishBlogLocationDirectoryPathText.Text;
+            // A path typed by hand may lack the trailing backslash that file names need.
+            if (!objBlog.BlogLocalPath.EndsWith("\\") && !objBlog.BlogLocalPath.EndsWith("/"))
+                objBlog.BlogLocalPath += "\\";
             objBlog.BlogWebLocation = uxPublishBlogWebLocationText.Text;
             objBlog.BlogDescription = uxPublishBlogDescriptionText.Text;
             objBlog.dbUpdate();
@@ -425,7 +428,7 @@ namespace IdealBlogCreator
             page.Body = htmlString;
 
             // BlogLocalPath is joined to file names with no separator, so it must end with a
-            // backslash; the Browse button appends one.
+            // backslash; the Browse button appends one, and so does the check above.
             page.Write(objBlog.BlogLocalPath + "index.html");
 
             // generate category pages
@@ -473,6 +476,9 @@ namespace IdealBlogCreator
                 // below.
                 customTags.Remove("@TITLE@");
                 customTags.Add("@TITLE@", postRead["category_title"].ToString());
+                // A category with no posts gets no page links, not those of the one before it.
+                customTags.Remove("@PAGE_LINKS@");
+                customTags.Add("@PAGE_LINKS@", "");
 
                 while (catPostRead.Read())
                 {
@@ -841,9 +847,9 @@ namespace IdealBlogCreator
             try
             {
                 FileInfo file = new FileInfo(uxOpenFileDialog.FileName);
-                // The open connection keeps using the file it opened, so the restored data is seen
-                // only after a restart.
-                file.CopyTo(Application.StartupPath + "\\data.db", true);
+                // The backup is copied over the file the connection opened, data.db in the
+                // working directory; the restored data is seen only after a restart.
+                file.CopyTo(cnn.FileName, true);
                 MessageBox.Show("Database backup restored, please restart program.", "Completed", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)

@@ -8,8 +8,8 @@ namespace BlogCreator.Tests
     public class PublishTests
     {
         /// <summary>
-        /// A blog with the default template, one category of 8 posts and an image in the first,
-        /// published locally to out/ in the working folder. Mono maps no drive letters, so the
+        /// A blog with the default template, one category of 8 posts and an image in the first, then
+        /// an empty one, published locally to out/ in the working folder. Mono maps no drive letters, so the
         /// image reference is rewritten but its file is not found to copy.
         /// </summary>
         internal static string PublishSample(TestApp app, string url)
@@ -22,6 +22,8 @@ namespace BlogCreator.Tests
             app.SavePost("Post 1", "News", "<img src=\"file:///C:/pics/my%20pic.png\">");
             for (int i = 2; i <= 8; i++)
                 app.SavePost("Post " + i, "News", "<p>body " + i + " &amp; more</p>");
+            app.Click("uxCategoryNewButton_Click");
+            app.SaveCategory("Empty");
 
             app.Tab(3);
             string outDir = Path.Combine(app.Dir, "out") + "/";
@@ -52,6 +54,7 @@ namespace BlogCreator.Tests
                 Assert.Contains("[2]  Next &gt;&gt;", page1);
                 Assert.Contains("<img src=\"misc/my_pic.png\">", page1);
                 Assert.False(File.Exists(outDir + "category-" + category + "-2.html"));
+                Assert.Contains("<div class=\"pages\"></div>", File.ReadAllText(outDir + "category-" + (int.Parse(category) + 1) + "-0.html"));
 
                 Assert.Contains("<title>Post 3</title>", File.ReadAllText(outDir + "post-3.html"));
                 Assert.True(Directory.Exists(outDir + "misc"));
@@ -75,6 +78,12 @@ namespace BlogCreator.Tests
                 string outDir = PublishSample(app, "");
                 Assert.True(File.Exists(outDir + "index.html"));
                 Assert.False(File.Exists(outDir + "rss.xml"));
+
+                // A path typed without a trailing slash is the folder written into.
+                string typed = Path.Combine(app.Dir, "typed");
+                app.Get<TextBox>("uxPublishBlogLocationDirectoryPathText").Text = typed;
+                app.Click("uxPublishLocalSaveButton_Click");
+                Assert.True(File.Exists(Path.Combine(typed, "index.html")));
             }
         }
 
