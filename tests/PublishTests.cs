@@ -9,8 +9,8 @@ namespace BlogCreator.Tests
     {
         /// <summary>
         /// A blog with the default template, one category of 8 posts and an image in the first, then
-        /// an empty one, published locally to out/ in the working folder. Mono maps no drive letters, so the
-        /// image reference is rewritten but its file is not found to copy.
+        /// an empty one, published locally to out/ in the working folder. Mono maps no drive
+        /// letters, so the image reference is rewritten but its file is not found to copy.
         /// </summary>
         internal static string PublishSample(TestApp app, string url)
         {
@@ -71,7 +71,7 @@ namespace BlogCreator.Tests
         }
 
         [Fact]
-        public void PublishWithoutBlogUrlWritesNoRss()
+        public void PublishWithoutBlogUrlWritesNoRssAndTypedFolderIsWrittenInto()
         {
             using (TestApp app = new TestApp())
             {
