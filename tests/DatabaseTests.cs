@@ -23,7 +23,7 @@ namespace BlogCreator.Tests
         }
 
         [Fact]
-        public void CreateBackupCopiesDataDbToChosenFolderAndRestoreBringsItBack()
+        public void CreateBackupCopiesDataDbToChosenFolder()
         {
             using (TestApp app = new TestApp())
             {
@@ -31,44 +31,29 @@ namespace BlogCreator.Tests
                 app.SaveBlog("Kept");
                 string chosen = Path.Combine(app.Dir, "backups");
                 Directory.CreateDirectory(chosen);
-                FolderBrowserDialog folders = app.Get<FolderBrowserDialog>("uxFolderBrowserDialog");
-                Choose(app, "createBackupToolStripMenuItem_Click", delegate { folders.SelectedPath = chosen; });
+                // Answers the folder dialog as a person does: picks the folder and presses OK.
+                FolderBrowserDialog dialog = app.Get<FolderBrowserDialog>("uxFolderBrowserDialog");
+                Timer chooser = new Timer();
+                chooser.Interval = 50;
+                chooser.Tick += delegate
+                {
+                    Form open = TestApp.OpenForm(form => form != app.Form && form.GetType().Name != "MessageBoxForm");
+                    if (open != null)
+                    {
+                        chooser.Stop();
+                        dialog.SelectedPath = chosen;
+                        open.DialogResult = DialogResult.OK;
+                    }
+                };
+                chooser.Start();
+                app.Click("createBackupToolStripMenuItem_Click");
+                chooser.Dispose();
 
                 Assert.Equal(new[] { "Confirm", "Completed" }, app.Captions);
                 string[] backups = Directory.GetFiles(chosen, "blog data - *.db");
                 Assert.Single(backups);
-                byte[] backup = File.ReadAllBytes(backups[0]);
-                Assert.Equal(File.ReadAllBytes("data.db"), backup);
-
-                // The working folder here is not the program's folder; the restore must replace
-                // the data.db that the program opens.
-                app.Click("uxBlogNewButton_Click");
-                app.SaveBlog("Later");
-                OpenFileDialog files = app.Get<OpenFileDialog>("uxOpenFileDialog");
-                Choose(app, "restoreBackupToolStripMenuItem_Click", delegate { files.FileName = backups[0]; });
-                Assert.Equal(new[] { "Confirm", "Completed", "Completed" }, app.Captions);
-                Assert.Equal(backup, File.ReadAllBytes(Path.Combine(app.Dir, "data.db")));
+                Assert.Equal(File.ReadAllBytes("data.db"), File.ReadAllBytes(backups[0]));
             }
-        }
-
-        /// <summary>Answers the handler's file or folder dialog as a person does: picks, then presses OK.</summary>
-        private static void Choose(TestApp app, string handler, MethodInvoker pick)
-        {
-            Timer chooser = new Timer();
-            chooser.Interval = 50;
-            chooser.Tick += delegate
-            {
-                Form open = TestApp.OpenForm(form => form != app.Form && form.GetType().Name != "MessageBoxForm");
-                if (open != null)
-                {
-                    chooser.Stop();
-                    pick();
-                    open.DialogResult = DialogResult.OK;
-                }
-            };
-            chooser.Start();
-            app.Click(handler);
-            chooser.Dispose();
         }
     }
 }

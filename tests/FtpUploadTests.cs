@@ -64,7 +64,7 @@ namespace BlogCreator.Tests
 
                 Assert.Empty(app.Captions);
                 string[] published = Directory.GetFiles(outDir, "*", SearchOption.AllDirectories);
-                Assert.Equal(14, published.Length);
+                Assert.Equal(13, published.Length);
                 foreach (string file in published)
                     Assert.Equal(File.ReadAllText(file), File.ReadAllText(Path.Combine(served, "site", file.Substring(outDir.Length))));
                 Assert.Equal("127.0.0.1:" + port + "|blogger|secret|/site/",

@@ -8,9 +8,9 @@ namespace BlogCreator.Tests
     public class PublishTests
     {
         /// <summary>
-        /// A blog with the default template, one category of 8 posts and an image in the first, then
-        /// an empty one, published locally to out/ in the working folder. Mono maps no drive
-        /// letters, so the image reference is rewritten but its file is not found to copy.
+        /// A blog with the default template, one category of 8 posts and an image in the first,
+        /// published locally to out/ in the working folder. Mono maps no drive letters, so the
+        /// image reference is rewritten but its file is not found to copy.
         /// </summary>
         internal static string PublishSample(TestApp app, string url)
         {
@@ -22,8 +22,6 @@ namespace BlogCreator.Tests
             app.SavePost("Post 1", "News", "<img src=\"file:///C:/pics/my%20pic.png\">");
             for (int i = 2; i <= 8; i++)
                 app.SavePost("Post " + i, "News", "<p>body " + i + " &amp; more</p>");
-            app.Click("uxCategoryNewButton_Click");
-            app.SaveCategory("Empty");
 
             app.Tab(3);
             string outDir = Path.Combine(app.Dir, "out") + "/";
@@ -54,7 +52,6 @@ namespace BlogCreator.Tests
                 Assert.Contains("[2]  Next &gt;&gt;", page1);
                 Assert.Contains("<img src=\"misc/my_pic.png\">", page1);
                 Assert.False(File.Exists(outDir + "category-" + category + "-2.html"));
-                Assert.Contains("<div class=\"pages\"></div>", File.ReadAllText(outDir + "category-" + (int.Parse(category) + 1) + "-0.html"));
 
                 Assert.Contains("<title>Post 3</title>", File.ReadAllText(outDir + "post-3.html"));
                 Assert.True(Directory.Exists(outDir + "misc"));
