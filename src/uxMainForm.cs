@@ -41,8 +41,7 @@ namespace IdealBlogCreator
         {
             // Load the posts, categories, and blog settings for the selected blog
 
-            dbBlog objBlog = new dbBlog();
-            objBlog = (dbBlog)uxBlogsListBox.SelectedItem;
+            dbBlog objBlog = (dbBlog)uxBlogsListBox.SelectedItem;
 
             // This also fires with no selection, when the list is cleared or ClearSelected is
             // called; nothing is loaded then.
@@ -98,10 +97,9 @@ namespace IdealBlogCreator
 
             SQLiteCommand cmd;
 
-            dbBlog objBlog = new dbBlog();
             clearBlogFields();
 
-            objBlog = (dbBlog)uxBlogsListBox.SelectedItem;
+            dbBlog objBlog = (dbBlog)uxBlogsListBox.SelectedItem;
 
             objBlog.dbDelete();
             uxBlogsListBox.Items.Remove(objBlog);
@@ -124,7 +122,7 @@ namespace IdealBlogCreator
 
         private void uxBlogSaveButton_Click(object sender, EventArgs e)
         {
-            dbBlog objBlog = new dbBlog();
+            dbBlog objBlog;
 
             // Validate some things in the text boxes before saving
             if (uxBlogTitleText.Text == "")
@@ -173,12 +171,7 @@ namespace IdealBlogCreator
             if (uxPostsListBox.SelectedItem == null)
                 return;
 
-            dbPost objPost = new dbPost();
-            dbBlog objBlog = new dbBlog();
-
-            objBlog = (dbBlog)uxBlogsListBox.SelectedItem;
-
-            objPost = (dbPost)uxPostsListBox.SelectedItem;
+            dbPost objPost = (dbPost)uxPostsListBox.SelectedItem;
 
             uxPostTitleText.Text = objPost.PostTitle;
 
@@ -213,12 +206,9 @@ namespace IdealBlogCreator
                 return;
             }
 
-            dbBlog objBlog = new dbBlog();
-            dbPost objPost = new dbPost();
-            dbCategory objCategory = new dbCategory();
-
-            objBlog = (dbBlog)uxBlogsListBox.SelectedItem;
-            objCategory = (dbCategory)uxPostCategoryCombo.SelectedItem;
+            dbBlog objBlog = (dbBlog)uxBlogsListBox.SelectedItem;
+            dbCategory objCategory = (dbCategory)uxPostCategoryCombo.SelectedItem;
+            dbPost objPost;
 
             if (uxPostsListBox.SelectedItem != null)
             {
@@ -346,14 +336,13 @@ namespace IdealBlogCreator
             SQLiteCommand cmd;
             SQLiteDataReader postRead;
             HTMLPage page = new HTMLPage();
-            dbBlog objBlog = new dbBlog();
             // Only the category pages use this value. The index and RSS queries carry their own
             // LIMIT 7, so changing it alone does not change them.
             int postsPerPage = 7;
 
             Hashtable customTags = new Hashtable();
 
-            objBlog = (dbBlog)uxBlogsListBox.SelectedItem;
+            dbBlog objBlog = (dbBlog)uxBlogsListBox.SelectedItem;
             // The publish fields are saved to the blog before generating, so they come back the
             // next time the blog is selected.
             objBlog.BlogLocalPath = uxPublishBlogLocationDirectoryPathText.Text;
@@ -652,12 +641,10 @@ namespace IdealBlogCreator
 
         private void uxCategoriesListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            dbCategory objCategory = new dbCategory();
-
             if (uxCategoriesListBox.SelectedItem == null)
                 return;
 
-            objCategory = (dbCategory)uxCategoriesListBox.SelectedItem;
+            dbCategory objCategory = (dbCategory)uxCategoriesListBox.SelectedItem;
 
             uxCategoryTitleText.Text = objCategory.CategoryTitle;
 
@@ -682,16 +669,13 @@ namespace IdealBlogCreator
             if (uxCategoriesListBox.SelectedItem == null)
                 return;
 
-            SQLiteCommand cmd = new SQLiteCommand();
+            SQLiteCommand cmd;
 
-            dbCategory objCategory = new dbCategory();
-            dbBlog objBlog = new dbBlog();
-
-            objBlog = (dbBlog)uxBlogsListBox.SelectedItem;
+            dbBlog objBlog = (dbBlog)uxBlogsListBox.SelectedItem;
 
             uxCategoryTitleText.Text = "";
 
-            objCategory = (dbCategory)uxCategoriesListBox.SelectedItem;
+            dbCategory objCategory = (dbCategory)uxCategoriesListBox.SelectedItem;
 
             objCategory.dbDelete();
             uxCategoriesListBox.Items.Remove(objCategory);
@@ -718,9 +702,8 @@ namespace IdealBlogCreator
 
         private void uxCategorySaveButton_Click(object sender, EventArgs e)
         {
-            dbCategory objCategory = new dbCategory();
-            dbBlog objBlog = new dbBlog();
-            objBlog = (dbBlog)uxBlogsListBox.SelectedItem;
+            dbCategory objCategory;
+            dbBlog objBlog = (dbBlog)uxBlogsListBox.SelectedItem;
             
             // Validate some things in the text boxes before saving
             if (uxCategoryTitleText.Text == "")
@@ -762,11 +745,9 @@ namespace IdealBlogCreator
             if (uxPostsListBox.SelectedItem == null)
                 return;
 
-            dbPost objPost = new dbPost();
-
             clearPostFields();
 
-            objPost = (dbPost)uxPostsListBox.SelectedItem;
+            dbPost objPost = (dbPost)uxPostsListBox.SelectedItem;
 
             objPost.dbDelete();
             uxPostsListBox.Items.Remove(objPost);
@@ -880,7 +861,7 @@ namespace IdealBlogCreator
         #region " Methods "
         private void loadBlogList()
         {
-            dbBlog objBlog = new dbBlog();
+            dbBlog objBlog;
 
             uxBlogsListBox.Items.Clear();
 
@@ -919,7 +900,7 @@ namespace IdealBlogCreator
 
         private void loadPostList(int blogID)
         {
-            dbPost objPost = new dbPost();
+            dbPost objPost;
 
             uxPostsListBox.Items.Clear();
 
@@ -954,7 +935,7 @@ namespace IdealBlogCreator
 
         private void loadCategoryList(int blogID)
         {
-            dbCategory objCategory = new dbCategory();
+            dbCategory objCategory;
 
             uxCategoriesListBox.Items.Clear();
             uxPostCategoryCombo.Items.Clear();
@@ -1063,9 +1044,6 @@ namespace IdealBlogCreator
             string pageLinkBottom = "";
             string prevLink = "";
             string nextLink = "";
-
-            string midSkipped = "";
-            string topSkipped = "";
 
             bool mid = false;
             bool top = false;
