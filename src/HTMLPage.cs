@@ -77,7 +77,7 @@ namespace IdealBlogCreator
             {
                 // A write error is shown to the user and not rethrown, so the caller cannot tell
                 // whether the file was saved.
-                MessageBox.Show(e.Message.ToString());
+                MessageBox.Show(e.Message);
             }
         }
     }

@@ -80,12 +80,12 @@ namespace IdealBlogCreator
             // Read the default templates and put them into header/footer respectively
             System.IO.StreamReader file = System.IO.File.OpenText("defaultHeader.txt");
 
-            uxBlogHeaderText.Text = file.ReadToEnd().ToString();
+            uxBlogHeaderText.Text = file.ReadToEnd();
             file.Close();
             file.Dispose();
 
             file = System.IO.File.OpenText("defaultFooter.txt");
-            uxBlogFooterText.Text = file.ReadToEnd().ToString();
+            uxBlogFooterText.Text = file.ReadToEnd();
             file.Close();
             file.Dispose();
         }
@@ -318,7 +318,7 @@ namespace IdealBlogCreator
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             Cursor = Cursors.Arrow;
@@ -661,7 +661,7 @@ namespace IdealBlogCreator
 
             if (uxFolderBrowserDialog.SelectedPath == "") return;
 
-            uxPublishBlogLocationDirectoryPathText.Text = uxFolderBrowserDialog.SelectedPath.ToString() + "\\";
+            uxPublishBlogLocationDirectoryPathText.Text = uxFolderBrowserDialog.SelectedPath + "\\";
         }
 
         private void uxCategoryDeleteButton_Click(object sender, EventArgs e)
@@ -786,9 +786,9 @@ namespace IdealBlogCreator
         private void openUrl(string url)
         {
             if (Environment.OSVersion.Platform == PlatformID.Unix)
-                System.Diagnostics.Process.Start("xdg-open", url);
+                Process.Start("xdg-open", url);
             else
-                System.Diagnostics.Process.Start(url);
+                Process.Start(url);
         }
 
         private void createBackupToolStripMenuItem_Click(object sender, EventArgs e)
@@ -807,12 +807,12 @@ namespace IdealBlogCreator
                 FileInfo file = new FileInfo("data.db");
                 // The backup name carries the month name, day and year of the UTC date, and
                 // overwrite is on, so a second backup on the same day replaces the first.
-                file.CopyTo(uxFolderBrowserDialog.SelectedPath.ToString() + "\\blog data - " + DateTime.Now.ToUniversalTime().ToString("MMMM dd yyyy") + ".db", true);
+                file.CopyTo(uxFolderBrowserDialog.SelectedPath + "\\blog data - " + DateTime.Now.ToUniversalTime().ToString("MMMM dd yyyy") + ".db", true);
                 MessageBox.Show("Database backup saved to selected location.", "Completed", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -835,7 +835,7 @@ namespace IdealBlogCreator
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
