@@ -74,7 +74,7 @@ namespace IdealBlogCreator
             this.uxPublishTabPage = new System.Windows.Forms.TabPage();
             this.uxPublishLocalDirectorySettingsGroup = new System.Windows.Forms.GroupBox();
             this.uxPublishBrowseButton = new System.Windows.Forms.Button();
-            this.label4 = new System.Windows.Forms.Label();
+            this.uxPublishLocalDirectoryPathHintLabel = new System.Windows.Forms.Label();
             this.uxPublishBlogDescriptionText = new System.Windows.Forms.TextBox();
             this.uxPublishBlogWebLocationText = new System.Windows.Forms.TextBox();
             this.uxPublishBlogDescriptionLabel = new System.Windows.Forms.Label();
@@ -640,7 +640,7 @@ namespace IdealBlogCreator
             this.uxPublishLocalDirectorySettingsGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.uxPublishLocalDirectorySettingsGroup.Controls.Add(this.uxPublishBrowseButton);
-            this.uxPublishLocalDirectorySettingsGroup.Controls.Add(this.label4);
+            this.uxPublishLocalDirectorySettingsGroup.Controls.Add(this.uxPublishLocalDirectoryPathHintLabel);
             this.uxPublishLocalDirectorySettingsGroup.Controls.Add(this.uxPublishBlogDescriptionText);
             this.uxPublishLocalDirectorySettingsGroup.Controls.Add(this.uxPublishBlogWebLocationText);
             this.uxPublishLocalDirectorySettingsGroup.Controls.Add(this.uxPublishBlogDescriptionLabel);
@@ -667,15 +667,15 @@ namespace IdealBlogCreator
             this.uxPublishBrowseButton.UseVisualStyleBackColor = true;
             this.uxPublishBrowseButton.Click += new System.EventHandler(this.uxPublishBrowseButton_Click);
             // 
-            // label4
+            // uxPublishLocalDirectoryPathHintLabel
             // 
-            this.label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(525, 90);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(108, 13);
-            this.label4.TabIndex = 8;
-            this.label4.Text = "(Include trailing slash)";
+            this.uxPublishLocalDirectoryPathHintLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.uxPublishLocalDirectoryPathHintLabel.AutoSize = true;
+            this.uxPublishLocalDirectoryPathHintLabel.Location = new System.Drawing.Point(525, 90);
+            this.uxPublishLocalDirectoryPathHintLabel.Name = "uxPublishLocalDirectoryPathHintLabel";
+            this.uxPublishLocalDirectoryPathHintLabel.Size = new System.Drawing.Size(108, 13);
+            this.uxPublishLocalDirectoryPathHintLabel.TabIndex = 8;
+            this.uxPublishLocalDirectoryPathHintLabel.Text = "(Include trailing slash)";
             // 
             // uxPublishBlogDescriptionText
             // 
@@ -1177,7 +1177,7 @@ namespace IdealBlogCreator
         private System.Windows.Forms.Button uxPostDeleteButton;
         private System.Windows.Forms.TabPage uxPublishTabPage;
         private System.Windows.Forms.GroupBox uxPublishLocalDirectorySettingsGroup;
-        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label uxPublishLocalDirectoryPathHintLabel;
         private System.Windows.Forms.TextBox uxPublishBlogDescriptionText;
         private System.Windows.Forms.TextBox uxPublishBlogWebLocationText;
         private System.Windows.Forms.Label uxPublishBlogDescriptionLabel;

@@ -1158,34 +1158,34 @@ namespace IdealBlogCreator
             // Copy the files and change the paths so they all use relative paths
             while (Regex.Match(input, "file:///[A-Za-z]:/[^\"]*").Success)
             {
-                string body = Regex.Match(input, "file:///[A-Za-z]:/[^\"]*").Value;
-                body = Regex.Replace(body, "file:///", "");
-                body = Regex.Replace(body, "/", "\\");
-                body = Regex.Replace(body, "%20", " ");
-                body = Regex.Replace(body, "%3C", "<");
-                body = Regex.Replace(body, "%3E", ">");
-                body = Regex.Replace(body, "%23", "#");
-                body = Regex.Replace(body, "%25", "%");
-                body = Regex.Replace(body, "%7B", "{");
-                body = Regex.Replace(body, "%7D", "}");
-                body = Regex.Replace(body, "%7C", "|");
-                body = Regex.Replace(body, "%5C", "\\");
-                body = Regex.Replace(body, "%5E", "^");
-                body = Regex.Replace(body, "%7E", "~");
-                body = Regex.Replace(body, "%5B", "[");
-                body = Regex.Replace(body, "%5D", "]");
-                body = Regex.Replace(body, "%60", "`");
-                body = Regex.Replace(body, "%3B", ";");
-                body = Regex.Replace(body, "%2F", "/");
-                body = Regex.Replace(body, "%3F", "?");
-                body = Regex.Replace(body, "%3A", ":");
-                body = Regex.Replace(body, "%40", "@");
-                body = Regex.Replace(body, "%3D", "=");
-                body = Regex.Replace(body, "%26", "&");
-                body = Regex.Replace(body, "%24", "$");
+                string localPath = Regex.Match(input, "file:///[A-Za-z]:/[^\"]*").Value;
+                localPath = Regex.Replace(localPath, "file:///", "");
+                localPath = Regex.Replace(localPath, "/", "\\");
+                localPath = Regex.Replace(localPath, "%20", " ");
+                localPath = Regex.Replace(localPath, "%3C", "<");
+                localPath = Regex.Replace(localPath, "%3E", ">");
+                localPath = Regex.Replace(localPath, "%23", "#");
+                localPath = Regex.Replace(localPath, "%25", "%");
+                localPath = Regex.Replace(localPath, "%7B", "{");
+                localPath = Regex.Replace(localPath, "%7D", "}");
+                localPath = Regex.Replace(localPath, "%7C", "|");
+                localPath = Regex.Replace(localPath, "%5C", "\\");
+                localPath = Regex.Replace(localPath, "%5E", "^");
+                localPath = Regex.Replace(localPath, "%7E", "~");
+                localPath = Regex.Replace(localPath, "%5B", "[");
+                localPath = Regex.Replace(localPath, "%5D", "]");
+                localPath = Regex.Replace(localPath, "%60", "`");
+                localPath = Regex.Replace(localPath, "%3B", ";");
+                localPath = Regex.Replace(localPath, "%2F", "/");
+                localPath = Regex.Replace(localPath, "%3F", "?");
+                localPath = Regex.Replace(localPath, "%3A", ":");
+                localPath = Regex.Replace(localPath, "%40", "@");
+                localPath = Regex.Replace(localPath, "%3D", "=");
+                localPath = Regex.Replace(localPath, "%26", "&");
+                localPath = Regex.Replace(localPath, "%24", "$");
 
-                Regex regEx1 = new Regex("file:///[A-Za-z]:/[^\"]*");
-                input = regEx1.Replace(input, body, 1);
+                Regex fileUrlRegex = new Regex("file:///[A-Za-z]:/[^\"]*");
+                input = fileUrlRegex.Replace(input, localPath, 1);
             }
 
             // Uses the selected blog's publish path, so this must only run while a blog is
@@ -1218,8 +1218,8 @@ namespace IdealBlogCreator
                     
                 }
 
-                Regex regEx1 = new Regex("[A-Za-z]:\\\\[^\"]*");
-                input = regEx1.Replace(input, "misc/" + fileName, 1);
+                Regex drivePathRegex = new Regex("[A-Za-z]:\\\\[^\"]*");
+                input = drivePathRegex.Replace(input, "misc/" + fileName, 1);
             }
 
             return input;
