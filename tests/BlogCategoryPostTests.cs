@@ -56,7 +56,7 @@ namespace BlogCreator.Tests
                 Assert.Equal("News", categories.GetItemText(categories.SelectedItem));
 
                 app.SaveCategory("Views");
-                Assert.Equal(new[] { "Views" }, new[] { categories.GetItemText(categories.Items[0]) });
+                Assert.Equal("Views", categories.GetItemText(categories.Items[0]));
                 Assert.Equal("Views", app.Scalar("SELECT category_title FROM categories"));
 
                 app.SavePost("Kept", "Views", "x");
